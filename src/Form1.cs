@@ -329,7 +329,7 @@ namespace TWIHookReg
         private void HideAllTabsGBsExceptOne(TabPage tp)
         {
 
-            foreach (var t in tbcCategories.TabPages)
+            foreach (var t in tbcCategories.TabPages.Cast<TabPage>().ToList())
             {
                 ((TabPage)t).Parent = null;
             }
@@ -390,7 +390,7 @@ namespace TWIHookReg
             foreach (var t in rtwi.GetSubKeyNames())
             {
 
-                if (t != "StartInJobObject")
+                if (!string.Equals(t, "StartInJobObject", StringComparison.OrdinalIgnoreCase))
                 {
                     subkey = rtwi.OpenSubKey(t);
                     AddClass(t, (int)subkey.GetValue("Type", 0), (int)subkey.GetValue("Method", 0));
@@ -868,7 +868,7 @@ namespace TWIHookReg
         /// </summary>
         private void AddHook(string txt, int hookflag, int flg)
         {
-            if (!string.Equals(txt, "SHAppBar Hook"))
+            if (!string.Equals(txt, "SHAppBar Hook", StringComparison.OrdinalIgnoreCase))
             {
                 ListViewItem itm = new ListViewItem();
                 itm.Text = txt;
