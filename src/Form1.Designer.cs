@@ -38,6 +38,7 @@ namespace TWIHookReg
             this.cbTWI_FLAGS_DISABLE_FORCE_ICONICWINDOWS = new System.Windows.Forms.CheckBox();
             this.pnlTWICC = new System.Windows.Forms.Panel();
             this.btnClearAll = new System.Windows.Forms.Button();
+            this.btnSetTyp = new System.Windows.Forms.Button();
             this.btnSetTWI = new System.Windows.Forms.Button();
             this.tbSeamless = new System.Windows.Forms.TextBox();
             this.lbSeamless = new System.Windows.Forms.Label();
@@ -473,6 +474,7 @@ namespace TWIHookReg
             // 
             this.pnlTWICC.AutoSize = true;
             this.pnlTWICC.Controls.Add(this.btnClearAll);
+            this.pnlTWICC.Controls.Add(this.btnSetTyp);
             this.pnlTWICC.Controls.Add(this.btnSetTWI);
             this.pnlTWICC.Controls.Add(this.tbSeamless);
             this.pnlTWICC.Controls.Add(this.lbSeamless);
@@ -494,6 +496,17 @@ namespace TWIHookReg
             this.btnClearAll.Text = "Clear All";
             this.btnClearAll.UseVisualStyleBackColor = true;
             this.btnClearAll.Click += new System.EventHandler(this.btnClearAll_Click);
+            // 
+            // btnSetTyp
+            // 
+            this.btnSetTyp.Location = new System.Drawing.Point(606, 6);
+            this.btnSetTyp.Margin = new System.Windows.Forms.Padding(2);
+            this.btnSetTyp.Name = "btnSetTyp";
+            this.btnSetTyp.Size = new System.Drawing.Size(156, 26);
+            this.btnSetTyp.TabIndex = 10;
+            this.btnSetTyp.Text = "Set Typical";
+            this.btnSetTyp.UseVisualStyleBackColor = true;
+            this.btnSetTyp.Click += new System.EventHandler(this.btnSetTyp_Click);
             // 
             // btnSetTWI
             // 
@@ -1415,6 +1428,7 @@ namespace TWIHookReg
         private System.Windows.Forms.TextBox tbSeamless;
         private System.Windows.Forms.Label lbSeamless;
         private System.Windows.Forms.Button btnClearAll;
+        private System.Windows.Forms.Button btnSetTyp;
         private System.Windows.Forms.GroupBox gbPerf;
         private System.Windows.Forms.CheckBox cbTWI_FLAGS_MODALITY_PASSTOSERVER;
         private System.Windows.Forms.CheckBox cbTWI_FLAGS_DISABLE_QUERYDRAGICON;
