@@ -364,6 +364,7 @@ namespace TWIHookReg
 
                 subkey = rHook.OpenSubKey(t);
                 AddHook(t, (int)subkey.GetValue("Flag", 0), 1);
+                subkey.Close();
             }
 
             if (Environment.Is64BitOperatingSystem)
@@ -374,6 +375,7 @@ namespace TWIHookReg
 
                     subkey = rHook6432.OpenSubKey(t);
                     AddHook(t, (int)subkey.GetValue("Flag", 0), 2);
+                    subkey.Close();
                 }
             }
 
@@ -1078,6 +1080,7 @@ namespace TWIHookReg
                 lvCtxHook.SelectedItems[0].Tag = 0;
                 tbFlagMain.Text = "0x" + 0.ToString("X8");
                 t.SetValue("Flag", 0);
+                t.Close();
             }
             if (Environment.Is64BitOperatingSystem && lvCtxHook6432.SelectedItems.Count > 0)
             {
@@ -1085,6 +1088,7 @@ namespace TWIHookReg
                 lvCtxHook6432.SelectedItems[0].Tag = 0;
                 tbFlag6432.Text = "0x" + 0.ToString("X8");
                 t6432.SetValue("Flag", 0);
+                t6432.Close();
             }
         }
 
