@@ -359,7 +359,7 @@ namespace TWIHookReg
             lvCtxHook.Items.Clear();
             //read current hooks values and detect new hooks
             RegistryKey subkey;
-            foreach (var t in rHook.GetSubKeyNames())
+            foreach (var t in rHook?.GetSubKeyNames() ?? new string[0])
             {
 
                 subkey = rHook.OpenSubKey(t);
@@ -370,7 +370,7 @@ namespace TWIHookReg
             if (Environment.Is64BitOperatingSystem)
             {
                 lvCtxHook6432.Items.Clear();
-                foreach (var t in rHook6432.GetSubKeyNames())
+                foreach (var t in rHook6432?.GetSubKeyNames() ?? new string[0])
                 {
 
                     subkey = rHook6432.OpenSubKey(t);
@@ -389,6 +389,8 @@ namespace TWIHookReg
         private void ReadClassSettings()
         {
             RegistryKey subkey;
+            if (rtwi == null)
+                return;
             foreach (var t in rtwi.GetSubKeyNames())
             {
 
@@ -627,10 +629,10 @@ namespace TWIHookReg
 
         private void SetExcelHook()
         {
-            rExcelHook.SetValue("Enabled", cbExcel.Checked, RegistryValueKind.DWord);
+            rExcelHook?.SetValue("Enabled", cbExcel.Checked, RegistryValueKind.DWord);
             if (Environment.Is64BitOperatingSystem)
             {
-                rExcelHook6432.SetValue("Enabled", cbExcel.Checked, RegistryValueKind.DWord);
+                rExcelHook6432?.SetValue("Enabled", cbExcel.Checked, RegistryValueKind.DWord);
             }
         }
 
@@ -789,7 +791,7 @@ namespace TWIHookReg
                     MessageBox.Show("An exception occured while reading from  LogoffCheckerStartupDelayInSeconds value. Error :  " + e.Message);
             }
             string t = "";
-            t = (string)rtwi.GetValue("LogoffCheckSysModules");
+            t = (string)rtwi?.GetValue("LogoffCheckSysModules");
             if (t != null)
             {
                 // No trimming is done, so a stored "a.dll, b.dll" lists " b.dll" with a leading
@@ -799,7 +801,7 @@ namespace TWIHookReg
                     lbMods.Items.Add(x);
                 }
             }
-            RegistryKey subkey = rtwi.OpenSubKey("StartInJobObject");
+            RegistryKey subkey = rtwi?.OpenSubKey("StartInJobObject");
             if (subkey != null)
                 foreach (var x in subkey.GetValueNames())
                 {
@@ -887,6 +889,7 @@ namespace TWIHookReg
         {
             if (lvClass.SelectedItems.Count > 0)
             {
+                rtwi.DeleteSubKey(lvClass.SelectedItems[0].Text);
                 lvClass.SelectedItems[0].Remove();
                 ClearClassCheckBoxes();
             }

@@ -60,9 +60,13 @@ namespace TWIHookReg.Tests
 
             Get<TextBox>("tbClass").Text = "Calc";
             Click("btnAddClass");
+            Click("btnSetClass");
             lvClass.Items[1].Selected = true;
             Click("btnRemClass");
+            Click("btnSetClass");
             Assert.Equal(new[] { "notepad" }, Texts(lvClass));
+            Assert.False(KeyExists(TWI + @"\Calc"));
+            Assert.True(KeyExists(Notepad));
 
             Click("btnClearAllClass");
             Assert.Empty(lvClass.Items);

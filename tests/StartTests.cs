@@ -67,6 +67,23 @@ namespace TWIHookReg.Tests
             Assert.False(Get<CheckBox>("cbExcel").Checked);
             Assert.Equal(new[] { "clip hook" }, Texts(Get<ListView>("lvCtxHook")));
             Assert.Equal(new[] { "win hook" }, Texts(Get<ListView>("lvCtxHook6432")));
+            Show(2);
+            Click("btnSetOther");
+            Assert.Equal("a.exe,b.exe", Value(TWI, "LogoffCheckSysModules"));
+        }
+
+        [Fact]
+        public void MissingSeamlessAndHookKeysAreReportedAndTheFormStillLoads()
+        {
+            Start("");
+
+            Assert.Equal(3, dialogs.Count);
+            Assert.Equal("0x00000000", Get<TextBox>("tbSeamless").Text);
+            Assert.Empty(Get<ListView>("lvClass").Items);
+            Assert.Empty(Get<ListBox>("lbJobs").Items);
+            Assert.Empty(Get<ListView>("lvCtxHook").Items);
+            Assert.Empty(Get<ListView>("lvCtxHook6432").Items);
+            Assert.Equal("Generic", Get<TreeView>("menuTreeView").SelectedNode.Text);
         }
     }
 }
