@@ -398,6 +398,7 @@ namespace TWIHookReg
                 {
                     subkey = rtwi.OpenSubKey(t);
                     AddClass(t, (int)subkey.GetValue("Type", 0), (int)subkey.GetValue("Method", 0));
+                    subkey.Close();
                 }
             }
 
@@ -425,9 +426,9 @@ namespace TWIHookReg
         }
 
         /// <summary>
-        /// Only checks boxes whose bit is set and never unchecks any, so boxes already checked stay
-        /// checked. Every control inside these GroupBoxes must be a CheckBox with an int Tag, or
-        /// the cast throws.
+        /// Checks the boxes whose bit is set and unchecks the others, so the boxes show exactly
+        /// intSmlFlags. Every control inside these GroupBoxes must be a CheckBox with an int Tag,
+        /// or the cast throws.
         /// </summary>
         private void FlagsBreakingtoCLB()
         {
@@ -442,6 +443,8 @@ namespace TWIHookReg
                         {
                             x.Checked = true;
                         }
+                        else
+                            x.Checked = false;
                     }
                 }
             }
@@ -517,8 +520,6 @@ namespace TWIHookReg
                 MessageBox.Show(ex.Message + "\r\n" + "Can't write HKLM\\System\\CurrentControlSet\\Control\\Citrix\\wfshell\\TWI\\SeamlessFlags",
                     "Writing Registry Seamless Flags", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            // Boxes checked before the click stay checked even where their bit is clear in the
-            // value just written.
             FlagsBreakingtoCLB();
         }
 
@@ -610,12 +611,14 @@ namespace TWIHookReg
                 t.SetValue("FilePathName", "shappbarhook.dll", RegistryValueKind.String);
                 t.SetValue("Flag", 4);
                 t.SetValue("Settings", 1);
+                t.Close();
                 if (Environment.Is64BitOperatingSystem)
                 {
                     RegistryKey u = rHook6432.CreateSubKey("SHAppBar Hook");
                     u.SetValue("FilePathName", "shappbarhook.dll", RegistryValueKind.String);
                     u.SetValue("Flag", 4);
                     u.SetValue("Settings", 1);
+                    u.Close();
                 }
             }
             else
@@ -677,6 +680,7 @@ namespace TWIHookReg
                     // repeated names collapse into one value.
                     t.SetValue(s, 0);
                 }
+                t.Close();
             }
 
             if (cbWorker.Checked)
@@ -771,6 +775,7 @@ namespace TWIHookReg
                 {
                     cbAppBar.Checked = false;
                 }
+                appBarKey.Close();
             }
             catch (Exception e)
             {
@@ -807,6 +812,7 @@ namespace TWIHookReg
                 {
                     lbJobs.Items.Add(x);
                 }
+            subkey?.Close();
             // i and k stay 0 when a value is absent. If WorkerWaitInterval reads but
             // WorkerFullCheckInterval is missing, nudWWI is still set and cbWorker is still
             // checked. nudWWI allows 5 to 500 and nudWCI 50 to 5000, and a stored value outside
@@ -823,7 +829,7 @@ namespace TWIHookReg
             {
                 if (e is NullReferenceException) { }
                 else
-                    MessageBox.Show("An exception occured while reading from  WorkerWaitInterval or" + nudWCI + " values. Error :  " + e.Message);
+                    MessageBox.Show("An exception occured while reading from  WorkerWaitInterval or WorkerFullCheckInterval values. Error :  " + e.Message);
             }
             // Either worker value above 0 turns the option on.
             if (i > 0 || k > 0)
@@ -906,7 +912,7 @@ namespace TWIHookReg
         }
 
         /// <summary>
-        /// Unlike FlagsBreakingtoCLB, this sets every box in gbClassCB both ways, so the boxes show
+        /// Like FlagsBreakingtoCLB, this sets every box in gbClassCB both ways, so the boxes show
         /// exactly the selected class's Type.
         /// </summary>
         private void lvClass_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
@@ -986,6 +992,7 @@ namespace TWIHookReg
                     // unchecked cbMethod.
                     if (t.Item2 > 0)
                         subkey.SetValue("Method", t.Item2);
+                    subkey.Close();
                 }
             }
         }
@@ -1015,10 +1022,12 @@ namespace TWIHookReg
                 process.StartInfo.UseShellExecute = false;
                 process = Process.Start("regedit.exe", " /e \"" + exportPath + "\" \"" + registryPath + "\"");
                 process.WaitForExit();
+                process.Dispose();
             }
-            catch (Exception)
+            catch (Exception exc)
             {
                 process.Dispose();
+                MessageBox.Show("There is a problem with the backup of " + registryPath + " . Error : " + exc.Message);
             }
         }
 
@@ -1026,7 +1035,7 @@ namespace TWIHookReg
         /// regedit /s merges the file silently. Keys and values in the file are written back, but
         /// hooks added after the backup are not removed.
         /// </summary>
-        private void ImportReg(string importPath)
+        private bool ImportReg(string importPath)
         {
             Process process = new Process();
             try
@@ -1034,11 +1043,15 @@ namespace TWIHookReg
                 process.StartInfo.UseShellExecute = false;
                 process = Process.Start("regedit.exe", " /s \"" + importPath + "\"");
                 process.WaitForExit();
-            }
-            catch (Exception)
-            {
                 process.Dispose();
             }
+            catch (Exception exc)
+            {
+                process.Dispose();
+                MessageBox.Show("There is a problem with the restore of " + importPath + " . Error : " + exc.Message);
+                return false;
+            }
+            return true;
         }
 
         private void lvCtxHook_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
@@ -1063,10 +1076,10 @@ namespace TWIHookReg
         {
             // Both files are imported even on a 32-bit OS, where only CtxHook.reg is ever
             // exported.
-            ImportReg(strBackupPath + "CtxHook.reg");
-            ImportReg(strBackupPath + "CtxHook6432.reg");
+            bool blnRestored = ImportReg(strBackupPath + "CtxHook.reg") && ImportReg(strBackupPath + "CtxHook6432.reg");
             ReadHookSettings();
-            MessageBox.Show("Citrix Hook Registry is restored to the original values before program ran", "Registry Restore", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (blnRestored)
+                MessageBox.Show("Citrix Hook Registry is restored to the original values before program ran", "Registry Restore", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>
