@@ -41,7 +41,7 @@ namespace TWIHookReg
             this.btnSetTyp = new System.Windows.Forms.Button();
             this.btnSetTWI = new System.Windows.Forms.Button();
             this.tbSeamless = new System.Windows.Forms.TextBox();
-            this.lbSeamless = new System.Windows.Forms.Label();
+            this.lblSeamless = new System.Windows.Forms.Label();
             this.tpPerClass = new System.Windows.Forms.TabPage();
             this.gbPerClass = new System.Windows.Forms.GroupBox();
             this.panel6 = new System.Windows.Forms.Panel();
@@ -67,7 +67,7 @@ namespace TWIHookReg
             this.panel3 = new System.Windows.Forms.Panel();
             this.btnClearAllClass = new System.Windows.Forms.Button();
             this.btnSetClass = new System.Windows.Forms.Button();
-            this.tbOth = new System.Windows.Forms.TabPage();
+            this.tpOth = new System.Windows.Forms.TabPage();
             this.gbOth = new System.Windows.Forms.GroupBox();
             this.btnLAA = new System.Windows.Forms.Button();
             this.rtxtLAA = new System.Windows.Forms.RichTextBox();
@@ -94,7 +94,7 @@ namespace TWIHookReg
             this.pnlCCOther = new System.Windows.Forms.Panel();
             this.btnClearAllOther = new System.Windows.Forms.Button();
             this.btnSetOther = new System.Windows.Forms.Button();
-            this.tbHook = new System.Windows.Forms.TabPage();
+            this.tpHook = new System.Windows.Forms.TabPage();
             this.gbHook = new System.Windows.Forms.GroupBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
@@ -122,14 +122,14 @@ namespace TWIHookReg
             this.gbClassCB.SuspendLayout();
             this.panel4.SuspendLayout();
             this.panel3.SuspendLayout();
-            this.tbOth.SuspendLayout();
+            this.tpOth.SuspendLayout();
             this.gbOth.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudLCSD)).BeginInit();
             this.gbWorker.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudWCI)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudWWI)).BeginInit();
             this.pnlCCOther.SuspendLayout();
-            this.tbHook.SuspendLayout();
+            this.tpHook.SuspendLayout();
             this.gbHook.SuspendLayout();
             this.gbCtxHook.SuspendLayout();
             this.gbCtxHook6432.SuspendLayout();
@@ -149,8 +149,8 @@ namespace TWIHookReg
             // 
             this.tbcCategories.Controls.Add(this.tpTWI);
             this.tbcCategories.Controls.Add(this.tpPerClass);
-            this.tbcCategories.Controls.Add(this.tbOth);
-            this.tbcCategories.Controls.Add(this.tbHook);
+            this.tbcCategories.Controls.Add(this.tpOth);
+            this.tbcCategories.Controls.Add(this.tpHook);
             this.tbcCategories.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbcCategories.Location = new System.Drawing.Point(193, 70);
             this.tbcCategories.Margin = new System.Windows.Forms.Padding(2);
@@ -477,7 +477,7 @@ namespace TWIHookReg
             this.pnlTWICC.Controls.Add(this.btnSetTyp);
             this.pnlTWICC.Controls.Add(this.btnSetTWI);
             this.pnlTWICC.Controls.Add(this.tbSeamless);
-            this.pnlTWICC.Controls.Add(this.lbSeamless);
+            this.pnlTWICC.Controls.Add(this.lblSeamless);
             this.pnlTWICC.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTWICC.Enabled = false;
             this.pnlTWICC.Location = new System.Drawing.Point(2, 2);
@@ -517,7 +517,7 @@ namespace TWIHookReg
             this.btnSetTWI.TabIndex = 8;
             this.btnSetTWI.Text = "Set";
             this.btnSetTWI.UseVisualStyleBackColor = true;
-            this.btnSetTWI.Click += new System.EventHandler(this.btnSetTWI_Click_1);
+            this.btnSetTWI.Click += new System.EventHandler(this.btnSetTWI_Click);
             // 
             // tbSeamless
             // 
@@ -532,15 +532,15 @@ namespace TWIHookReg
             this.tbSeamless.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbSeamless.WordWrap = false;
             // 
-            // lbSeamless
+            // lblSeamless
             // 
-            this.lbSeamless.AutoSize = true;
-            this.lbSeamless.Location = new System.Drawing.Point(6, 10);
-            this.lbSeamless.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbSeamless.Name = "lbSeamless";
-            this.lbSeamless.Size = new System.Drawing.Size(123, 13);
-            this.lbSeamless.TabIndex = 7;
-            this.lbSeamless.Text = "Seamless Registry Value";
+            this.lblSeamless.AutoSize = true;
+            this.lblSeamless.Location = new System.Drawing.Point(6, 10);
+            this.lblSeamless.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblSeamless.Name = "lblSeamless";
+            this.lblSeamless.Size = new System.Drawing.Size(123, 13);
+            this.lblSeamless.TabIndex = 7;
+            this.lblSeamless.Text = "Seamless Registry Value";
             // 
             // tpPerClass
             // 
@@ -840,17 +840,17 @@ namespace TWIHookReg
             this.btnSetClass.UseVisualStyleBackColor = true;
             this.btnSetClass.Click += new System.EventHandler(this.btnSetClass_Click);
             // 
-            // tbOth
+            // tpOth
             // 
-            this.tbOth.Controls.Add(this.gbOth);
-            this.tbOth.Controls.Add(this.pnlCCOther);
-            this.tbOth.Location = new System.Drawing.Point(4, 22);
-            this.tbOth.Margin = new System.Windows.Forms.Padding(2);
-            this.tbOth.Name = "tbOth";
-            this.tbOth.Size = new System.Drawing.Size(819, 462);
-            this.tbOth.TabIndex = 2;
-            this.tbOth.Text = "Other Settings";
-            this.tbOth.UseVisualStyleBackColor = true;
+            this.tpOth.Controls.Add(this.gbOth);
+            this.tpOth.Controls.Add(this.pnlCCOther);
+            this.tpOth.Location = new System.Drawing.Point(4, 22);
+            this.tpOth.Margin = new System.Windows.Forms.Padding(2);
+            this.tpOth.Name = "tpOth";
+            this.tpOth.Size = new System.Drawing.Size(819, 462);
+            this.tpOth.TabIndex = 2;
+            this.tpOth.Text = "Other Settings";
+            this.tpOth.UseVisualStyleBackColor = true;
             // 
             // gbOth
             // 
@@ -1182,16 +1182,16 @@ namespace TWIHookReg
             this.btnSetOther.UseVisualStyleBackColor = true;
             this.btnSetOther.Click += new System.EventHandler(this.btnSetOther_Click);
             // 
-            // tbHook
+            // tpHook
             // 
-            this.tbHook.Controls.Add(this.gbHook);
-            this.tbHook.Controls.Add(this.panel5);
-            this.tbHook.Location = new System.Drawing.Point(4, 22);
-            this.tbHook.Name = "tbHook";
-            this.tbHook.Size = new System.Drawing.Size(819, 462);
-            this.tbHook.TabIndex = 3;
-            this.tbHook.Text = "Citrix Hooks";
-            this.tbHook.UseVisualStyleBackColor = true;
+            this.tpHook.Controls.Add(this.gbHook);
+            this.tpHook.Controls.Add(this.panel5);
+            this.tpHook.Location = new System.Drawing.Point(4, 22);
+            this.tpHook.Name = "tpHook";
+            this.tpHook.Size = new System.Drawing.Size(819, 462);
+            this.tpHook.TabIndex = 3;
+            this.tpHook.Text = "Citrix Hooks";
+            this.tpHook.UseVisualStyleBackColor = true;
             // 
             // gbHook
             // 
@@ -1394,8 +1394,8 @@ namespace TWIHookReg
             this.panel4.PerformLayout();
             this.panel3.ResumeLayout(false);
             this.panel3.PerformLayout();
-            this.tbOth.ResumeLayout(false);
-            this.tbOth.PerformLayout();
+            this.tpOth.ResumeLayout(false);
+            this.tpOth.PerformLayout();
             this.gbOth.ResumeLayout(false);
             this.gbOth.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudLCSD)).EndInit();
@@ -1405,7 +1405,7 @@ namespace TWIHookReg
             ((System.ComponentModel.ISupportInitialize)(this.nudWWI)).EndInit();
             this.pnlCCOther.ResumeLayout(false);
             this.pnlCCOther.PerformLayout();
-            this.tbHook.ResumeLayout(false);
+            this.tpHook.ResumeLayout(false);
             this.gbHook.ResumeLayout(false);
             this.gbHook.PerformLayout();
             this.gbCtxHook.ResumeLayout(false);
@@ -1426,7 +1426,7 @@ namespace TWIHookReg
         private System.Windows.Forms.Panel pnlTWICC;
         private System.Windows.Forms.Button btnSetTWI;
         private System.Windows.Forms.TextBox tbSeamless;
-        private System.Windows.Forms.Label lbSeamless;
+        private System.Windows.Forms.Label lblSeamless;
         private System.Windows.Forms.Button btnClearAll;
         private System.Windows.Forms.Button btnSetTyp;
         private System.Windows.Forms.GroupBox gbPerf;
@@ -1442,14 +1442,14 @@ namespace TWIHookReg
         private System.Windows.Forms.CheckBox cbTWI_FLAGS_DISABLE_SESSION_SHARING;
         private System.Windows.Forms.GroupBox gbGen;
         private System.Windows.Forms.CheckBox cbTWI_FLAGS_DISABLE_AA_HOOK;
-        private System.Windows.Forms.TabPage tbOth;
+        private System.Windows.Forms.TabPage tpOth;
         private System.Windows.Forms.Panel pnlCCOther;
         private System.Windows.Forms.Button btnClearAllOther;
         private System.Windows.Forms.Button btnSetOther;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.Button btnClearAllClass;
         private System.Windows.Forms.Button btnSetClass;
-        private System.Windows.Forms.TabPage tbHook;
+        private System.Windows.Forms.TabPage tpHook;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Button btnRestoreOrig;
         private System.Windows.Forms.Button btnDsblHook;

@@ -304,7 +304,7 @@ namespace TWIHookReg
             menuTreeView.Nodes.Add(CLS);
 
             TreeNode OTH = new TreeNode("Other Settings");
-            tab_gb = new Tuple<Object, Object>(tbOth, gbOth);
+            tab_gb = new Tuple<Object, Object>(tpOth, gbOth);
             gbOth.Dock = DockStyle.Fill;
             OTH.Tag = tab_gb;
             OTH.ToolTipText = @"Other Settings";
@@ -312,7 +312,7 @@ namespace TWIHookReg
             menuTreeView.Nodes.Add(OTH);
 
             TreeNode HK = new TreeNode("Citrix Hooks");
-            tab_gb = new Tuple<Object, Object>(tbHook, gbHook);
+            tab_gb = new Tuple<Object, Object>(tpHook, gbHook);
             gbHook.Dock = DockStyle.Fill;
             HK.Tag = tab_gb;
             HK.ToolTipText = @"Citrix Hooks";
@@ -450,7 +450,7 @@ namespace TWIHookReg
             }
         }
 
-        private void btnSetTWI_Click_1(object sender, EventArgs e)
+        private void btnSetTWI_Click(object sender, EventArgs e)
         {
             int intTmp = 0;
             foreach (Control c in tpTWI.Controls)
