@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Win32.SafeHandles;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
 using System.IO;
-using System.Security.AccessControl;
 using Microsoft.Win32;
 using System.Drawing;
 
@@ -299,7 +297,7 @@ namespace TWIHookReg
             // cbMethod sits in panel6, outside gbClassCB, so it is never summed into Type. Its
             // state goes to the Method value instead.
             cbMethod.Text = "Multiple Window Class (Method=1)";
-            cbMethod.Tag = (int)0;
+            cbMethod.Tag = 0;
 
             menuTreeView.Nodes.Add(CLS);
 
@@ -331,7 +329,7 @@ namespace TWIHookReg
 
             foreach (var t in tbcCategories.TabPages.Cast<TabPage>().ToList())
             {
-                ((TabPage)t).Parent = null;
+                t.Parent = null;
             }
 
             if (tp != null)
@@ -344,7 +342,7 @@ namespace TWIHookReg
                 if (c is GroupBox)
                 {
 
-                    ((GroupBox)c).Visible = false;
+                    c.Visible = false;
 
                 }
             }
@@ -463,7 +461,7 @@ namespace TWIHookReg
                         {
                             // Summing the Tags equals OR-ing them only while each CheckBox holds a
                             // distinct bit. Two boxes sharing a bit would carry into the next one.
-                            intTmp += (int)(x.Tag);
+                            intTmp += (int)x.Tag;
                         }
                     }
                 }
@@ -750,7 +748,7 @@ namespace TWIHookReg
         {
             try
             {
-                cbExcel.Checked = ((int)rExcelHook.GetValue("Enabled") > 0 ? true : false);
+                cbExcel.Checked = (int)rExcelHook.GetValue("Enabled") > 0;
             }
             catch (Exception e)
             {
@@ -795,13 +793,12 @@ namespace TWIHookReg
                 else
                     MessageBox.Show("An exception occured while reading from  LogoffCheckerStartupDelayInSeconds value. Error :  " + e.Message);
             }
-            string t = "";
-            t = (string)rtwi?.GetValue("LogoffCheckSysModules");
+            string t = (string)rtwi?.GetValue("LogoffCheckSysModules");
             if (t != null)
             {
                 // No trimming is done, so a stored "a.dll, b.dll" lists " b.dll" with a leading
                 // space.
-                foreach (var x in t.Split(',').ToList())
+                foreach (var x in t.Split(','))
                 {
                     lbMods.Items.Add(x);
                 }
@@ -861,8 +858,7 @@ namespace TWIHookReg
         {
             ListViewItem itm = new ListViewItem();
             itm.Text = txt;
-            var i = new Tuple<int, int>(clsflag, meth);
-            itm.Tag = i;
+            itm.Tag = new Tuple<int, int>(clsflag, meth);
             lvClass.Items.Add(itm);
 
         }
@@ -1112,13 +1108,12 @@ namespace TWIHookReg
         private void btnLAA_Click(object sender, EventArgs e)
         {
             LAACheck.MessageHelper helper = new LAACheck.MessageHelper();
-            IntPtr result = IntPtr.Zero;
 
             //Find window ID
             int windowId = helper.getWindowId("Seamless Host Agent - user mode support", null);
 
             //Send Windows Message and retrieve result
-            result = helper.sendWindowsStringMessage(windowId, 0, (IntPtr)46, "Some_String_Message");
+            IntPtr result = helper.sendWindowsStringMessage(windowId, 0, (IntPtr)46, "Some_String_Message");
             // Converting the result to int
             int lAACheck = result.ToInt32();
 
