@@ -1118,11 +1118,11 @@ namespace TWIHookReg
             int lAACheck = result.ToInt32();
 
             // We will be using SHIFT operator here to determine and display appropriate LAACHECK Values
-            int magicNumber = 15;
+            int lastValueBit = 15;
             // i takes the values 1, 2, 4 and 16, because each step sets i to 2 raised to the old
             // i. The next value, 65536, is past 2^15 and ends the loop. Only 1 and 2 have a case,
             // so the passes for 4 and 16 print nothing.
-            for (int i = 1; i <= Convert.ToInt32(Math.Pow(2, 15)); i = Convert.ToInt32(Math.Pow(2, i)))
+            for (int i = 1; i <= Convert.ToInt32(Math.Pow(2, lastValueBit)); i = Convert.ToInt32(Math.Pow(2, i)))
             {
                 switch (i)
                 {
@@ -1133,8 +1133,8 @@ namespace TWIHookReg
                         // Bit 16 (0x10000) marks LAAEnabled as reported, and bit 0 then holds its
                         // value. A result of 0x10001 prints TRUE, 0x10000 prints FALSE, and
                         // 0x00001 prints Unknown.
-                        Int32 tempVal = 1 << (magicNumber + 1);
-                        if ((lAACheck & tempVal) == tempVal)
+                        Int32 reportedMask = 1 << (lastValueBit + 1);
+                        if ((lAACheck & reportedMask) == reportedMask)
                         {
                             if ((lAACheck & 1) == 1)
                             {
@@ -1155,8 +1155,8 @@ namespace TWIHookReg
                         rtxtLAA.AppendText("SeamlessHostPaused = ");
                         // Bit 17 (0x20000) marks SeamlessHostPaused as reported, and bit 1 holds
                         // its value. 0x20002 prints TRUE and 0x20000 prints FALSE.
-                        tempVal = 1 << (magicNumber + 2);
-                        if ((lAACheck & tempVal) == tempVal)
+                        reportedMask = 1 << (lastValueBit + 2);
+                        if ((lAACheck & reportedMask) == reportedMask)
                         {
                             if ((lAACheck & 2) == 2)
                             {
