@@ -1018,12 +1018,14 @@ namespace TWIHookReg
                 process.StartInfo.UseShellExecute = false;
                 process = Process.Start("regedit.exe", " /e \"" + exportPath + "\" \"" + registryPath + "\"");
                 process.WaitForExit();
-                process.Dispose();
             }
             catch (Exception exc)
             {
-                process.Dispose();
                 MessageBox.Show("There is a problem with the backup of " + registryPath + " . Error : " + exc.Message);
+            }
+            finally
+            {
+                process.Dispose();
             }
         }
 
@@ -1039,13 +1041,15 @@ namespace TWIHookReg
                 process.StartInfo.UseShellExecute = false;
                 process = Process.Start("regedit.exe", " /s \"" + importPath + "\"");
                 process.WaitForExit();
-                process.Dispose();
             }
             catch (Exception exc)
             {
-                process.Dispose();
                 MessageBox.Show("There is a problem with the restore of " + importPath + " . Error : " + exc.Message);
                 return false;
+            }
+            finally
+            {
+                process.Dispose();
             }
             return true;
         }
